@@ -1,0 +1,12 @@
+namespace PELDEBEX.ServerCluster.Search.FieldNames
+{
+    public class ScanFields
+    {
+        public const string Type = "Type";
+        public const string Name = "Name";
+        public const string Extension = "Extension";
+        public const string Size = "Size";
+        public const string Comment = "Comment";
+        public const string DateAdded = "AddedOn";
+    }
+}

@@ -1,0 +1,72 @@
+namespace PELDEBEX.ServerCluster.Search.FieldNames
+{
+    public class WaybillFields
+    {
+        public const string WaybillNumber = "WaybillNumber";
+        public const string Date = "Date";
+        public const string PickupAtTime = "PickupAtTime";
+        public const string DeliverToTime = "DeliverToTime";
+        public const string PickupAtAddressStreet1 = "PickupAtAddressStreet1";
+        public const string PickupAtAddressStreet2 = "PickupAtAddressStreet2";
+        public const string PickupAtAddressStreet3 = "PickupAtAddressStreet3";
+        public const string PickupAtAddressStreet4 = "PickupAtAddressStreet4";
+        public const string PickupAtAddressCity = "PickupAtAddressCity";
+        public const string PickupAtAddressCountry = "PickupAtAddressCountry";
+        public const string PickupAtAddressRegion = "PickupAtAddressRegion";
+        public const string PickupAtAddressZip = "PickupAtAddressZip";
+        public const string DeliverToAddressStreet1 = "DeliverToAddressStreet1";
+        public const string DeliverToAddressStreet2 = "DeliverToAddressStreet2";
+        public const string DeliverToAddressStreet3 = "DeliverToAddressStreet3";
+        public const string DeliverToAddressStreet4 = "DeliverToAddressStreet4";
+        public const string DeliverToAddressCity = "DeliverToAddressCity";
+        public const string DeliverToAddressCountry = "DeliverToAddressCountry";
+        public const string DeliverToAddressRegion = "DeliverToAddressRegion";
+        public const string DeliverToAddressZip = "DeliverToAddressZip";
+        public const string ThirdPartyAddressStreet1 = "ThirdPartyAddressStreet1";
+        public const string ThirdPartyAddressStreet2 = "ThirdPartyAddressStreet2";
+        public const string ThirdPartyAddressStreet3 = "ThirdPartyAddressStreet3";
+        public const string ThirdPartyAddressStreet4 = "ThirdPartyAddressStreet4";
+        public const string ThirdPartyAddressCity = "ThirdPartyAddressCity";
+        public const string ThirdPartyAddressCountry = "ThirdPartyAddressCountry";
+        public const string ThirdPartyAddressRegion = "ThirdPartyAddressRegion";
+        public const string ThirdPartyAddressZip = "ThirdPartyAddressZip";
+        public const string PriceCodePickUp = "PriceCodePickUp";
+        public const string PriceCodeDeliverTo = "PriceCodeDeliverTo";
+        public const string PriceCodeThirdParty = "PriceCodeThirdParty";
+        public const string ServiceType = "ServiceType";
+        public const string PackageType = "PackageType";
+        public const string NumberOfPiece = "NumberOfPiece";
+        public const string TotalWeight = "TotalWeight";
+        public const string WaitingTimeSurcharge = "WaitingTimeSurcharge";
+        public const string DiscountName = "DiscountName";
+        public const string DiscountValue = "DiscountValue";
+        public const string DiscountType = "DiscountType";
+        public const string Tax = "Tax";
+        public const string SpecialInstruction = "SpecialInstruction";
+        public const string WeightSurcharge = "WeightSurcharge";
+        public const string Total = "Total";
+        public const string SubTotal = "SubTotal";
+        public const string AccountCharged = "AccountCharged";
+        public const string GasSurcharge = "GasSurcharge";
+        public const string ChequeNumber = "ChequeNumber";
+        public const string PaymentReceived = "PaymentReceived";
+        public const string PickupAtContactName = "PickupAtContactName";
+        public const string PickupAtCompanyName = "PickupAtCompanyName";
+        public const string PickupAtPhoneNumber = "PickupAtPhoneNumber";
+        public const string DeliverToContactName = "DeliverToContactName";
+        public const string DeliverToCompanyName = "DeliverToCompanyName";
+        public const string DeliverToPhoneNumber = "DeliverToPhoneNumber";
+        public const string ThirdPartyContactName = "ThirdPartyContactName";
+        public const string ThirdPartyCompanyName = "ThirdPartyCompanyName";
+        public const string ThirdPartyPhoneNumber = "ThirdPartyPhoneNumber";
+        public const string ExtraStopCharge = "ExtraStopCharge";
+        public const string ExtraStopAddress = "ExtraStopAddress";
+        public const string WaitingTimeSurchargeComment = "WaitingTimeSurchargeComment";
+        public const string WeightSurchargeComment = "WeightSurchargeComment";
+        public const string Status = "Status";
+        public const string CreatedBy = "CreatedBy";
+        public const string ModifiedBy = "ModifiedBy";
+        public const string CreatedOn = "CreatedOn";
+        public const string ModifiedOn = "ModifiedOn";
+    }
+}
