@@ -203,7 +203,7 @@ namespace PELDEBEX.ServerCluster.Search
         public static readonly List<string> DocumentResultFields = new List<string>
         {
             FieldNames.DocumentFields.Name,
-            FieldNames.DocumentFields.Version,
+            FieldNames.DocumentFields.VersionLabel,
             FieldNames.DocumentFields.Author,
             FieldNames.DocumentFields.LastCheckIn,
             FieldNames.DocumentFields.Content,
@@ -215,7 +215,7 @@ namespace PELDEBEX.ServerCluster.Search
         public static readonly List<string> DocumentResultFieldsDefault = new List<string>
         {
             FieldNames.DocumentFields.Name,
-            FieldNames.DocumentFields.Version,
+            FieldNames.DocumentFields.VersionLabel,
             FieldNames.DocumentFields.Author,
             FieldNames.DocumentFields.LastCheckIn
         };
@@ -250,20 +250,20 @@ namespace PELDEBEX.ServerCluster.Search
         #region BulkEmailResultFields
         public static readonly List<string> BulkEmailResultFields = new List<string>
         {
-            FieldNames.BulkEmailField.BulkEmailEntityId,
-            FieldNames.BulkEmailField.Title,
-            FieldNames.BulkEmailField.BulkEmailLabel,
-            FieldNames.BulkEmailField.ThreadId,
-            FieldNames.BulkEmailField.BulkEmailEntityType
+            FieldNames.BulkEmailFields.BulkEmailEntityId,
+            FieldNames.BulkEmailFields.Title,
+            FieldNames.BulkEmailFields.BulkEmailLabel,
+            FieldNames.BulkEmailFields.ThreadId,
+            FieldNames.BulkEmailFields.BulkEmailEntityType
         };
         
         public static readonly List<string> BulkEmailResultFieldsDefault = new List<string>
         {
-            FieldNames.BulkEmailField.BulkEmailEntityId,
-            FieldNames.BulkEmailField.Title,
-            FieldNames.BulkEmailField.BulkEmailLabel,
-            FieldNames.BulkEmailField.ThreadId,
-            FieldNames.BulkEmailField.BulkEmailEntityType
+            FieldNames.BulkEmailFields.BulkEmailEntityId,
+            FieldNames.BulkEmailFields.Title,
+            FieldNames.BulkEmailFields.BulkEmailLabel,
+            FieldNames.BulkEmailFields.ThreadId,
+            FieldNames.BulkEmailFields.BulkEmailEntityType
         };
 
         public const string BulkEmailLabel = "BulkEmailLabel";
@@ -343,20 +343,20 @@ namespace PELDEBEX.ServerCluster.Search
         #region ScanResultFields
         public static readonly List<string> ScanResultFields = new List<string>()
         {
-            FieldNames.ScanFiles.FileKeyWord,
-            FieldNames.ScanFiles.AddStaffName,            
-            FieldNames.ScanFiles.Attachment,
-            FieldNames.ScanFiles.CreatedDate,
-            FieldNames.ScanFiles.Tags,
-            FieldNames.ScanFiles.Tags1
+            FieldNames.ScanFields.FileKeyWord,
+            FieldNames.ScanFields.AddStaffName,            
+            FieldNames.ScanFields.Attachment,
+            FieldNames.ScanFields.CreatedDate,
+            FieldNames.ScanFields.Tags,
+            FieldNames.ScanFields.Tags1
         };
 
         public static readonly List<string> ScanResultFieldsDefault = new List<string>
         {
-            FieldNames.ScanFiles.FileKeyWord,
-            FieldNames.ScanFiles.AddStaffName,
-            FieldNames.ScanFiles.Attachment,
-            FieldNames.ScanFiles.CreatedDate
+            FieldNames.ScanFields.FileKeyWord,
+            FieldNames.ScanFields.AddStaffName,
+            FieldNames.ScanFields.Attachment,
+            FieldNames.ScanFields.CreatedDate
         };
         #endregion
 
@@ -649,34 +649,34 @@ namespace PELDEBEX.ServerCluster.Search
         #region TicketResultFields
         public static readonly List<string> TicketResultFields = new List<string>
         {
-            FieldNames.TicketField.Hub,
-            FieldNames.TicketField.Subject,
-            FieldNames.TicketField.Content,
-            FieldNames.TicketField.ClosedDate,
-            FieldNames.TicketField.SatisfactionLevel,
-            FieldNames.TicketField.SatisfactionLevelReviewedDate,
-            FieldNames.TicketField.TotalTime,
-            FieldNames.TicketField.Attachment,
-            FieldNames.TicketField.Tags,
-            FieldNames.TicketField.Tags1,
-            FieldNames.TicketField.AssignedStaff,
-            FieldNames.TicketField.TicketNumber,
-            FieldNames.TicketField.TicketStatus,
-            FieldNames.TicketField.TicketPriority
+            FieldNames.TicketFields.Hub,
+            FieldNames.TicketFields.Subject,
+            FieldNames.TicketFields.Content,
+            FieldNames.TicketFields.ClosedDate,
+            FieldNames.TicketFields.SatisfactionLevel,
+            FieldNames.TicketFields.SatisfactionLevelReviewedDate,
+            FieldNames.TicketFields.TotalTime,
+            FieldNames.TicketFields.Attachment,
+            FieldNames.TicketFields.Tags,
+            FieldNames.TicketFields.Tags1,
+            FieldNames.TicketFields.AssignedStaff,
+            FieldNames.TicketFields.TicketNumber,
+            FieldNames.TicketFields.TicketStatus,
+            FieldNames.TicketFields.TicketPriority
         };
 
         public static readonly List<string> TicketResultFieldsDefault = new List<string>
         {
-            FieldNames.TicketField.TicketNumber,
-            FieldNames.TicketField.Hub,
-            FieldNames.TicketField.Subject,
-            FieldNames.TicketField.Content,
-            FieldNames.TicketField.ClosedDate,
-            FieldNames.TicketField.SatisfactionLevel,
-            FieldNames.TicketField.SatisfactionLevelReviewedDate,
-            FieldNames.TicketField.AssignedStaff,
-            FieldNames.TicketField.TicketStatus,
-            FieldNames.TicketField.TotalTime,
+            FieldNames.TicketFields.TicketNumber,
+            FieldNames.TicketFields.Hub,
+            FieldNames.TicketFields.Subject,
+            FieldNames.TicketFields.Content,
+            FieldNames.TicketFields.ClosedDate,
+            FieldNames.TicketFields.SatisfactionLevel,
+            FieldNames.TicketFields.SatisfactionLevelReviewedDate,
+            FieldNames.TicketFields.AssignedStaff,
+            FieldNames.TicketFields.TicketStatus,
+            FieldNames.TicketFields.TotalTime,
         };
         #endregion
 

@@ -18,5 +18,7 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
 
         public const string Timestamp   = "Timestamp";
         public const string EmailId     = "EmailId";
+        public const string Title = "Title";
+        public const string BulkId = "BulkId";
     }
 }

@@ -18,5 +18,18 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
         public const string CreatedBy = "CreatedBy";
         public const string ModifiedBy = "ModifiedBy";
         public const string CalendarCategory = "CalendarCategory";
+        public const string Name = "Name";
+        public const string Address = "Address";
+        public const string Place = "Place";
+        public const string Time = "Time";
+        public const string ClosingTime = "ClosingTime";
+        public const string Days = "Days";
+        public const string Content = "Content";
+        public const string Attachment = "Attachment";
+        public const string Tags = "Tags";
+        public const string Tags1 = "Tags1";
+        public const string Private = "Private";
+        public const string Reminder = "Reminder";
+        public const string Recurring = "Recurring";
     }
 }

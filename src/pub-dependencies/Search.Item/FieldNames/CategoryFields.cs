@@ -9,5 +9,9 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
         public const string DateModified = "ModifiedOn";
         public const string CreatedBy = "CreatedBy";
         public const string ModifiedBy = "ModifiedBy";
+        public const string Description = "Description";
+        public const string Tags = "Tags";
+        public const string Tags1 = "Tags1";
+        public const string Attachment = "Attachment";
     }
 }

@@ -30,5 +30,34 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
         public const string DateModified = "ModifiedOn";
         public const string CreatedBy = "CreatedBy";
         public const string ModifiedBy = "ModifiedBy";
+        public const string Type = "Type";
+        public const string NameEn = "NameEn";
+        public const string NameVn = "NameVn";
+        public const string NameVnWithoutTone = "NameVnWithoutTone";
+        public const string Office = "Office";
+        public const string Tax = "Tax";
+        public const string Phone = "Phone";
+        public const string Phone1 = "Phone1";
+        public const string Phone2 = "Phone2";
+        public const string Mobile = "Mobile";
+        public const string Fax = "Fax";
+        public const string Email = "Email";
+        public const string Email1 = "Email1";
+        public const string Email2 = "Email2";
+        public const string Web1 = "Web1";
+        public const string Web2 = "Web2";
+        public const string Skype1 = "Skype1";
+        public const string Skype2 = "Skype2";
+        public const string Categories = "Categories";
+        public const string Note = "Note";
+        public const string Attachment = "Attachment";
+        public const string Tags = "Tags";
+        public const string Tags1 = "Tags1";
+        public const string Area = "Area";
+        public const string Address = "Address";
+        public const string District = "District";
+        public const string Delegate = "Delegate";
+        public const string Language = "Language";
+        public const string Nationality = "Nationality";
     }
 }

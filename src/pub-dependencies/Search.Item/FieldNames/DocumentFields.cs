@@ -12,5 +12,10 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
         public const string DateAdded = "AddedOn";
         public const string DateModified = "ModifiedOn";
         public const string ClientId = "ClientID";
+        public const string Content = "Content";
+        public const string Attachment = "Attachment";
+        public const string Tags = "Tags";
+        public const string Tags1 = "Tags1";
+        public const string LastCheckInBy = "LastCheckInBy";
     }
 }

@@ -17,5 +17,19 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
         public const string ChildrenAttended = "ChildrenAttended";
         public const string PledgedAmount = "PledgedAmount";
         public const string PaidAmount = "PaidAmount";                
+        public const string Description = "Description";
+        public const string Type = "Type";
+        public const string RosterName = "RosterName";
+        public const string GatheringBeginTime = "GatheringBeginTime";
+        public const string GatheringEndTime = "GatheringEndTime";
+        public const string GatheringPlace = "GatheringPlace";
+        public const string GatheringAddress = "GatheringAddress";
+        public const string GatheringUrl = "GatheringUrl";
+        public const string GatheringHost = "GatheringHost";
+        public const string GatheringOrganizer = "GatheringOrganizer";
+        public const string GatheringContent = "GatheringContent";
+        public const string GatheringReminderTime = "GatheringReminderTime";
+        public const string GatheringStaffName = "GatheringStaffName";
+        public const string Participants = "Participants";
     }
 }

@@ -30,5 +30,30 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
         public const string CreatedOn = "CreatedOn";
         public const string ModifiedOn = "ModifiedOn";
         public const string Owner = "Owner";                
+        public const string TransactionId = "TransactionId";
+        public const string CustomerId = "CustomerId";
+        public const string CompanyAccountId = "CompanyAccountId";
+        public const string CustomerName = "CustomerName";
+        public const string CustomerNameEn = "CustomerNameEn";
+        public const string StaffId = "StaffId";
+        public const string StaffName = "StaffName";
+        public const string StaffNameEn = "StaffNameEn";
+        public const string Subject = "Subject";
+        public const string CreatedDate = "CreatedDate";
+        public const string Content = "Content";
+        public const string Attachment = "Attachment";
+        public const string Specify = "Specify";
+        public const string PaymentStatus = "PaymentStatus";
+        public const string PaymentMethod = "PaymentMethod";
+        public const string DisplayCurrency = "DisplayCurrency";
+        public const string DisplayTotalPrice = "DisplayTotalPrice";
+        public const string TotalDiscountPrice = "TotalDiscountPrice";
+        public const string TotalPrice = "TotalPrice";
+        public const string TaxPercent = "TaxPercent";
+        public const string TaxPrice = "TaxPrice";
+        public const string DisplayOtherCost = "DisplayOtherCost";
+        public const string OtherCost = "OtherCost";
+        public const string RemainingDebt = "RemainingDebt";
+        public const string Remarks = "Remarks";
     }
 }

@@ -24,5 +24,12 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
         public const string ModifiedBy = "ModifiedBy";
         public const string CreatedOn = "CreatedOn";
         public const string ModifiedOn = "ModifiedOn";        
+        public const string BeginDate = "BeginDate";
+        public const string EndDate = "EndDate";
+        public const string Staff = "Staff";
+        public const string Title = "Title";
+        public const string Tags = "Tags";
+        public const string Tags1 = "Tags1";
+        public const string Type = "Type";
     }
 }

@@ -15,5 +15,17 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
         public const string DateModified = "ModifiedOn";
         public const string CreatedBy = "CreatedBy";
         public const string ModifiedBy = "ModifiedBy";
+        public const string Number = "Number";
+        public const string Description = "Description";
+        public const string Place = "Place";
+        public const string Price = "Price";
+        public const string Owner = "Owner";
+        public const string Manager = "Manager";
+        public const string Partner = "Partner";
+        public const string ExpectedDueDate = "ExpectedDueDate";
+        public const string ActualDueDate = "ActualDueDate";
+        public const string Attachment = "Attachment";
+        public const string Tags = "Tags";
+        public const string Tags1 = "Tags1";
     }
 }

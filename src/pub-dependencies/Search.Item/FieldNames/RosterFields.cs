@@ -6,5 +6,7 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
         public const string CreatedOn = "CreatedOn";
         public const string ModifiedOn = "ModifiedOn";
         public const string Owner = "Owner";                
+        public const string Description = "Description";
+        public const string ParentRosterName = "ParentRosterName";
     }
 }

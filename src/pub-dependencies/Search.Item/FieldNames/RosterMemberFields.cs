@@ -14,5 +14,13 @@ namespace PELDEBEX.ServerCluster.Search.FieldNames
         public const string EntityId = "EntityId";
         public const string RosterId = "RosterId";
         public const string EntityType = "EntityType";
+        public const string RosterMemberName = "RosterMemberName";
+        public const string Gender = "Gender";
+        public const string BirthDate = "BirthDate";
+        public const string Phone = "Phone";
+        public const string Address = "Address";
+        public const string Email = "Email";
+        public const string Facebook = "Facebook";
+        public const string Skype = "Skype";
     }
 }

@@ -1,0 +1,7 @@
+namespace PELDEBEX.Utils.Common
+{
+    public interface IBinaryObjectCount
+    {
+        int Count { get; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace PELDEBEX.ServerCluster.Search
+{
+    [Serializable]
+    public class SimpleSearch
+    {
+        public string Keyword { get; set; }
+    }
+}
