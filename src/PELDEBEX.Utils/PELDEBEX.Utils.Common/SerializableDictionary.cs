@@ -13,6 +13,9 @@ namespace PELDEBEX.Utils.Common
         const string KeyElement = "Key";
         const string ValueElement = "Value";
 
+        static readonly XmlSerializer KeySerializer = new XmlSerializer(typeof(TKey));
+        static readonly XmlSerializer ValueSerializer = new XmlSerializer(typeof(TValue));
+
         public XmlSchema GetSchema()
         {
             return null;
@@ -20,9 +23,6 @@ namespace PELDEBEX.Utils.Common
 
         public void ReadXml(XmlReader reader)
         {
-            var keySerializer = new XmlSerializer(typeof(TKey));
-            var valueSerializer = new XmlSerializer(typeof(TValue));
-
             bool isEmpty = reader.IsEmptyElement;
             reader.ReadStartElement();
             if (isEmpty)
@@ -32,10 +32,10 @@ namespace PELDEBEX.Utils.Common
             {
                 reader.ReadStartElement(ItemElement);
                 reader.ReadStartElement(KeyElement);
-                var key = (TKey)keySerializer.Deserialize(reader);
+                var key = (TKey)KeySerializer.Deserialize(reader);
                 reader.ReadEndElement();
                 reader.ReadStartElement(ValueElement);
-                var value = (TValue)valueSerializer.Deserialize(reader);
+                var value = (TValue)ValueSerializer.Deserialize(reader);
                 reader.ReadEndElement();
                 reader.ReadEndElement();
                 Add(key, value);
@@ -45,17 +45,14 @@ namespace PELDEBEX.Utils.Common
 
         public void WriteXml(XmlWriter writer)
         {
-            var keySerializer = new XmlSerializer(typeof(TKey));
-            var valueSerializer = new XmlSerializer(typeof(TValue));
-
             foreach (KeyValuePair<TKey, TValue> pair in this)
             {
                 writer.WriteStartElement(ItemElement);
                 writer.WriteStartElement(KeyElement);
-                keySerializer.Serialize(writer, pair.Key);
+                KeySerializer.Serialize(writer, pair.Key);
                 writer.WriteEndElement();
                 writer.WriteStartElement(ValueElement);
-                valueSerializer.Serialize(writer, pair.Value);
+                ValueSerializer.Serialize(writer, pair.Value);
                 writer.WriteEndElement();
                 writer.WriteEndElement();
             }
