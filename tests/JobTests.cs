@@ -75,8 +75,11 @@ namespace Search.Item.Tests
             Assert.Equal(20, defaults.Count);
             foreach (var pair in defaults)
             {
-                Assert.Same(typeof(ResultFields).GetField(pair.Key + "ResultFieldsDefault").GetValue(null), pair.Value);
+                Assert.Equal(typeof(ResultFields).GetField(pair.Key + "ResultFieldsDefault").GetValue(null), pair.Value);
             }
+
+            defaults[ResultType.Contact].Remove(ContactFields.Fax);
+            Assert.Contains(ContactFields.Fax, ResultFields.AllResultFieldsDefault[ResultType.Contact]);
         }
 
         [Fact]
@@ -84,6 +87,7 @@ namespace Search.Item.Tests
         {
             Assert.True(Group("Lan", "ABC") == Group("Lan", "ABC"));
             Assert.True(Group("Lan", "ABC").Equals(Group("Lan", "ABC")));
+            Assert.Single(new HashSet<Condition> { Group("Lan", "ABC"), Group("Lan", "ABC") });
 
             Condition reordered = Group("Lan", "ABC");
             reordered.GroupConditions.Reverse();

@@ -714,26 +714,26 @@ namespace PELDEBEX.ServerCluster.Search
             {
                 return new SerializableDictionary<ResultType, List<string>>
                 {
-                    {ResultType.Contact, ContactResultFieldsDefault},
-                    {ResultType.Company, CompanyResultFieldsDefault},
-                    {ResultType.Project, ProjectResultFieldsDefault},
-                    {ResultType.Category, CategoryResultFieldsDefault},
-                    {ResultType.Calendar, CalendarResultFieldsDefault},
-                    {ResultType.Document, DocumentResultFieldsDefault},
-                    {ResultType.Email, EmailResultFieldsDefault},
-                    {ResultType.Note, NoteResultFieldsDefault},
-                    {ResultType.Phone, PhoneResultFieldsDefault},
-                    {ResultType.Scan, ScanResultFieldsDefault},
-                    {ResultType.Task, TaskResultFieldsDefault},
-                    {ResultType.BulkEmail, BulkEmailResultFieldsDefault},
-                    {ResultType.Opportunity, OpportunityResultFieldsDefault},
-                    {ResultType.Roster, RosterResultFieldsDefault},
-                    {ResultType.RosterMember, RosterMemberResultFieldsDefault},
-                    {ResultType.Gathering, GatheringResultFieldsDefault},
-                    {ResultType.Invoice, InvoiceResultFieldsDefault},
-                    {ResultType.Waybill, WaybillResultFieldsDefault},
-                    {ResultType.Ticket, TicketResultFieldsDefault},
-                    {ResultType.SMS, SMSResultFieldsDefault}
+                    {ResultType.Contact, new List<string>(ContactResultFieldsDefault)},
+                    {ResultType.Company, new List<string>(CompanyResultFieldsDefault)},
+                    {ResultType.Project, new List<string>(ProjectResultFieldsDefault)},
+                    {ResultType.Category, new List<string>(CategoryResultFieldsDefault)},
+                    {ResultType.Calendar, new List<string>(CalendarResultFieldsDefault)},
+                    {ResultType.Document, new List<string>(DocumentResultFieldsDefault)},
+                    {ResultType.Email, new List<string>(EmailResultFieldsDefault)},
+                    {ResultType.Note, new List<string>(NoteResultFieldsDefault)},
+                    {ResultType.Phone, new List<string>(PhoneResultFieldsDefault)},
+                    {ResultType.Scan, new List<string>(ScanResultFieldsDefault)},
+                    {ResultType.Task, new List<string>(TaskResultFieldsDefault)},
+                    {ResultType.BulkEmail, new List<string>(BulkEmailResultFieldsDefault)},
+                    {ResultType.Opportunity, new List<string>(OpportunityResultFieldsDefault)},
+                    {ResultType.Roster, new List<string>(RosterResultFieldsDefault)},
+                    {ResultType.RosterMember, new List<string>(RosterMemberResultFieldsDefault)},
+                    {ResultType.Gathering, new List<string>(GatheringResultFieldsDefault)},
+                    {ResultType.Invoice, new List<string>(InvoiceResultFieldsDefault)},
+                    {ResultType.Waybill, new List<string>(WaybillResultFieldsDefault)},
+                    {ResultType.Ticket, new List<string>(TicketResultFieldsDefault)},
+                    {ResultType.SMS, new List<string>(SMSResultFieldsDefault)}
                 };
             }
         }

@@ -120,7 +120,7 @@ namespace PELDEBEX.ServerCluster.Search
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return HashCode.Combine(IsGroupCondition, Type, Field, Operator, Value, ValueType, ValueId, GroupOperator);
         }
     }
 }
