@@ -42,7 +42,7 @@ namespace PELDEBEX.ServerCluster.Search
             if (ReferenceEquals(other, this))
                 return true;
 
-            if (other == (Condition)null)
+            if (other == null)
                 return false;
 
             return IsGroupCondition == other.IsGroupCondition &&
