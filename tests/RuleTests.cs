@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Search.Item.Tests
 {
-    // The rules that the jobs rest on.
+    // The rules that the uses in UsageTests rest on.
     public class RuleTests
     {
         [Fact]
@@ -17,17 +17,17 @@ namespace Search.Item.Tests
             Assert.False(withoutGroup.Equals(emptyGroup));
             Assert.False(emptyGroup.Equals(withoutGroup));
 
-            Condition shorter = JobTests.Group("Lan", "ABC");
+            Condition shorter = UsageTests.Group("Lan", "ABC");
             shorter.GroupConditions.RemoveAt(1);
-            Assert.False(JobTests.Group("Lan", "ABC").Equals(shorter));
+            Assert.False(UsageTests.Group("Lan", "ABC").Equals(shorter));
         }
 
         [Fact]
         public void EqualityOperatorsHandleNullAndPlainObjects()
         {
-            Condition condition = JobTests.Group("Lan", "ABC");
+            Condition condition = UsageTests.Group("Lan", "ABC");
             Condition none = null;
-            object alike = JobTests.Group("Lan", "ABC");
+            object alike = UsageTests.Group("Lan", "ABC");
 
             Assert.False(condition == none);
             Assert.True(condition != none);
@@ -44,8 +44,8 @@ namespace Search.Item.Tests
         public void EmptyFieldNamesCrossTheWireEmpty()
         {
             var options = new SearchOptions { FieldNames = new SerializableDictionary<ResultType, List<string>>() };
-            Assert.Empty(JobTests.XmlRoundTrip(options).FieldNames);
-            Assert.Empty(JobTests.DataContractRoundTrip(options).FieldNames);
+            Assert.Empty(UsageTests.XmlRoundTrip(options).FieldNames);
+            Assert.Empty(UsageTests.DataContractRoundTrip(options).FieldNames);
         }
     }
 }

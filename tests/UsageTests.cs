@@ -12,8 +12,8 @@ using Xunit;
 
 namespace Search.Item.Tests
 {
-    // One test a job of the library, as a client or a server uses it.
-    public class JobTests
+    // One test for each thing the library does, used as a client or a server uses it.
+    public class UsageTests
     {
         internal static Condition Group(string firstName, string companyName)
         {
